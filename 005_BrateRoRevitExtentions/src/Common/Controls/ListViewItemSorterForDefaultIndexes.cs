@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace BrateRo.Revit.Extentions.Common.Controls
+{
+  public class ListViewItemSorterForDefaultIndexes : System.Collections.Generic.IComparer<ListViewFieldsOrderListClass>
+  {
+    /// <summary>
+    /// Ascending by default position; a null entry throws NullReferenceException.
+    /// </summary>
+    public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2) { return index1.defaultIndex.CompareTo(index2.defaultIndex); }
+  }
+}

@@ -1,0 +1,75 @@
+namespace BrateRo.CommonControls.HelperClasses
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Net;
+    using System.Text;
+    
+    using Newtonsoft.Json;
+
+    public class JsonDeserializer<T>
+    {
+        public static T DeserializeJsonFromUrl(string url)
+        {
+            using var client = new WebClient();
+
+            var content = client.DownloadData(url);
+
+            // Bytes are decoded as UTF-8 whatever charset the server reports.
+            var myString = Encoding.UTF8.GetString(content);
+
+            // Only parsing is guarded; download errors from DownloadData still propagate to the
+            // caller.
+            try
+            {
+                var mydata = JsonConvert.DeserializeObject<T>(myString);
+                return mydata;
+            }
+            catch (Exception)
+            {
+                return default;
+            }
+        }
+
+        public static List<T> DeserializeJsonFromPathList(string path)
+        {
+            // Unguarded: a missing file or invalid JSON throws, unlike DeserializeJson.
+            var mydata = JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(path));
+            return mydata;
+        }
+
+        public static T DeserializeJsonFromPath(string path)
+        {
+            var mydata = JsonConvert.DeserializeObject<T>(File.ReadAllText(path));
+            return mydata;
+        }
+
+        public static T DeserializeJson(string json)
+        {
+            try
+            {
+                var mydata = JsonConvert.DeserializeObject<T>(json);
+                return mydata;
+            }
+            catch
+            {
+                // Invalid JSON yields default, the same result as a literal null.
+                return default;
+            }
+        }
+
+        public static string Serialize(object json)
+        {
+            try
+            {
+                var mydata = JsonConvert.SerializeObject(json);
+                return mydata;
+            }
+            catch
+            {
+                return null;
+            }
+        }
+    }
+}

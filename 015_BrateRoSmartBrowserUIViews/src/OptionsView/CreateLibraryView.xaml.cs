@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+
+namespace BrateRo.SmartBrowser.UI.Views.OptionsView;
+
+public partial class CreateLibraryView : UserControl
+{
+    /// <summary>
+    /// Only loads the XAML; this view has no code-behind logic.
+    /// </summary>
+    public CreateLibraryView()
+    {
+        InitializeComponent();
+    }
+}
