@@ -1,0 +1,9 @@
+namespace BrateRo.GeometryAnalyzer.Models
+{
+    /// <summary>
+    /// A cut found in an element's geometry.
+    /// </summary>
+    public class CutInfo
+    {
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the Revit API, which cannot be had outside Revit: only the members this project calls.
+namespace Autodesk.Revit.Attributes
+{
+    public enum RegenerationOption
+    {
+        Manual = 1
+    }
+}

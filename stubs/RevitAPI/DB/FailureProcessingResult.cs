@@ -1,0 +1,11 @@
+// Stand-in for the Revit API, which cannot be had outside Revit: only the members this project calls.
+namespace Autodesk.Revit.DB
+{
+    public enum FailureProcessingResult
+    {
+        Continue,
+        ProceedWithCommit,
+        ProceedWithRollBack,
+        WaitForUserInput
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the Revit API, which cannot be had outside Revit: only the members this project calls.
+namespace Autodesk.Revit.UI
+{
+    public interface IExternalEventHandler
+    {
+        void Execute(UIApplication app);
+        string GetName();
+    }
+}
