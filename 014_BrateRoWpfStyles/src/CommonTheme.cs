@@ -1,0 +1,8 @@
+namespace BrateRo.Wpf.Styles;
+
+/// <summary>
+/// The resources shared by every theme.
+/// </summary>
+internal class CommonTheme : IThemeResources
+{
+}

@@ -1,0 +1,8 @@
+namespace BrateRo.Wpf.Styles;
+
+/// <summary>
+/// The resources of the dark theme.
+/// </summary>
+internal class DarkTheme : IThemeResources
+{
+}

@@ -1,0 +1,8 @@
+namespace BrateRo.Wpf.Styles;
+
+/// <summary>
+/// The resources of one theme.
+/// </summary>
+internal interface IThemeResources
+{
+}

@@ -1,0 +1,8 @@
+namespace BrateRo.Wpf.Styles;
+
+/// <summary>
+/// The resources of the light theme.
+/// </summary>
+internal class LightTheme : IThemeResources
+{
+}

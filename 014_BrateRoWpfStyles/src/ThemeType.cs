@@ -1,0 +1,7 @@
+namespace BrateRo.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark
+}

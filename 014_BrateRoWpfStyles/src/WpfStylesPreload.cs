@@ -1,0 +1,8 @@
+namespace BrateRo.Wpf.Styles;
+
+/// <summary>
+/// Constructed by the preloader only to load this library.
+/// </summary>
+public class WpfStylesPreload
+{
+}

@@ -1,0 +1,3 @@
+using System.Windows.Markup;
+
+[assembly: XmlnsDefinition("http://schemas.BrateRo.wpf.control", "BrateRo.Wpf.Controls")]
