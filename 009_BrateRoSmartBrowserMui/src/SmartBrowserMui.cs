@@ -4,6 +4,8 @@ using System.Windows;
 using System.Windows.Shell;
 using System.Windows.Forms;
 using Ac.Mui;
+// System.Windows also holds a Localization class; the string table is Ac.Mui's.
+using Localization = Ac.Mui.Localization;
 
 namespace BrateRo.SmartBrowser.Mui {
     /// <summary>
