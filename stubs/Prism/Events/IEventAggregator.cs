@@ -3,5 +3,9 @@ namespace Prism.Events
 {
     public interface IEventAggregator
     {
+        /// <summary>
+        /// The one instance of the event type that this aggregator holds.
+        /// </summary>
+        TEventType GetEvent<TEventType>() where TEventType : EventBase, new();
     }
 }

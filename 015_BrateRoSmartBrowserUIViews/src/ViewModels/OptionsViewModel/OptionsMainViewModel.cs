@@ -1,4 +1,5 @@
 using System.Windows;
+using BrateRo.SmartBrowser.Common.Cloud.Clients;
 using BrateRo.SmartBrowser.Models.BrowserSettings;
 using BrateRo.Wpf.Extensions.Base;
 
@@ -10,7 +11,6 @@ namespace BrateRo.SmartBrowser.UI.ViewModels.OptionsViewModel;
 public class OptionsMainViewModel : ViewModelBase
 {
     private LibraryLocation? _activeLibraryLocation;
-    private bool _isLoggedIn;
     private bool _enableOptionButton;
     private bool _enableInformationButton;
     private bool _ifNullEnableOptionButton;
@@ -35,7 +35,10 @@ public class OptionsMainViewModel : ViewModelBase
     /// </summary>
     public bool IsCloud => ActiveLibraryLocation?.StorageType == LibraryStorageType.Cloud;
 
-    public bool IsLoggedIn { get => _isLoggedIn; set => SetProperty(ref _isLoggedIn, value); }
+    /// <summary>
+    /// Whether a user is logged in to the cloud service.
+    /// </summary>
+    public bool IsLoggedIn => ApiClient.GetInstance().CurrentUser != null;
 
     public bool EnableOptionButton { get => _enableOptionButton; set => SetProperty(ref _enableOptionButton, value); }
 
