@@ -3,7 +3,6 @@ using BrateRo.Common.Authorization.IdentityManager;
 using BrateRo.Common.ExternalApplication;
 using BrateRo.Common.ExternalApplication.Manager;
 using BrateRo.DataAnalytics.GoogleAnalytics;
-using BrateRo.Revit.MenuBuilder.Common;
 using BrateRo.Revit.SmartBrowser;
 using BrateRo.SmartBrowser.Common;
 using BrateRo.SmartBrowser.Common.Cloud.Clients;
@@ -40,6 +39,7 @@ namespace BrateRo.SmartBrowser.Applications
         public Result OnStartup(UIControlledApplication application)
         {
             DwfxViewerUtils.DWFViewerFormShutDown();
+            InitializeGA(application);
 
             // Create All IoC
             ServiceProvider servicesProvider = GetServicesProvider(application);

@@ -1,0 +1,9 @@
+namespace BrateRo.SmartBrowser.Commands
+{
+    /// <summary>
+    /// Menu command: Creates a subcategory.
+    /// </summary>
+    public class cCreateSubCategory
+    {
+    }
+}

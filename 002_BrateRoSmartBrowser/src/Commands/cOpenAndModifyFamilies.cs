@@ -1,0 +1,9 @@
+namespace BrateRo.SmartBrowser.Commands
+{
+    /// <summary>
+    /// Menu command: Opens families and modifies them.
+    /// </summary>
+    public class cOpenAndModifyFamilies
+    {
+    }
+}

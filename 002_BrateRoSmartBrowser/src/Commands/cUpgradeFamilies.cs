@@ -1,0 +1,9 @@
+namespace BrateRo.SmartBrowser.Commands
+{
+    /// <summary>
+    /// Menu command: Upgrades families.
+    /// </summary>
+    public class cUpgradeFamilies
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BrateRo.SmartBrowser.Commands
+{
+    /// <summary>
+    /// Menu command: Upgrades projects.
+    /// </summary>
+    public class cUpgradeProjects
+    {
+    }
+}
