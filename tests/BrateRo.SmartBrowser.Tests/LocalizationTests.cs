@@ -21,13 +21,13 @@ public class LocalizationTests
     private class LibraryForm : Form
     {
         public readonly Label Library = new Label { Name = "labelLibrary", Text = "?" };
-        public readonly Button Load = new Button { Name = "buttonLoad", Text = "?" };
+        public readonly Button LoadButton = new Button { Name = "buttonLoad", Text = "?" };
         public readonly Button Cancel = new Button { Name = "buttonCancel", Text = "Cancel" };
 
         public LibraryForm()
         {
             var panel = new Panel();
-            panel.Controls.Add(Load);
+            panel.Controls.Add(LoadButton);
             panel.Controls.Add(Cancel);
             Controls.Add(Library);
             Controls.Add(panel);
@@ -41,6 +41,6 @@ public class LocalizationTests
 
         SmartBrowserMui.SetControlsText(form);
 
-        Assert.Equal(("Library", "Load", "Cancel"), (form.Library.Text, form.Load.Text, form.Cancel.Text));
+        Assert.Equal(("Library", "Load", "Cancel"), (form.Library.Text, form.LoadButton.Text, form.Cancel.Text));
     }
 }
