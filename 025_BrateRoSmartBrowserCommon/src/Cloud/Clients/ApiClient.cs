@@ -49,9 +49,7 @@ namespace BrateRo.SmartBrowser.Common.Cloud.Clients
         /// </summary>
         public User RefreshLogin()
         {
-            User saved = File.Exists(SBGlobalConstants.SessionFile)
-                ? JsonDeserializer<User>.DeserializeJson(File.ReadAllText(SBGlobalConstants.SessionFile))
-                : null;
+            User saved = ReadJsonFile<User>(SBGlobalConstants.SessionFile);
             if (saved?.Token == null)
                 return null;
 
@@ -100,10 +98,16 @@ namespace BrateRo.SmartBrowser.Common.Cloud.Clients
 
         private static string ReadServiceAddress()
         {
-            if (!File.Exists(SBGlobalConstants.SettingsFile))
-                return null;
-            Dictionary<string, string> settings = JsonDeserializer<Dictionary<string, string>>.DeserializeJson(File.ReadAllText(SBGlobalConstants.SettingsFile));
+            Dictionary<string, string> settings = ReadJsonFile<Dictionary<string, string>>(SBGlobalConstants.SettingsFile);
             return settings != null && settings.TryGetValue(SBGlobalConstants.SignInServiceUrlSetting, out string address) ? address : null;
+        }
+
+        /// <summary>
+        /// The file's content, or null when the file is missing or is not valid JSON.
+        /// </summary>
+        private static T ReadJsonFile<T>(string path) where T : class
+        {
+            return File.Exists(path) ? JsonDeserializer<T>.DeserializeJson(File.ReadAllText(path)) : null;
         }
     }
 }
