@@ -18,15 +18,15 @@ namespace BrateRo.SmartBrowser.UI.Views.OptionsView
 
         public OptionsMainView()
         {
-            // If loading the XAML throws, construction ends early and the exception is dropped.
-            // The caller still receives the control, possibly with a partly built tree.
+            // If loading the XAML throws, the exception reaches the caller, which gets no partly
+            // built control.
             try
             {
                 InitializeComponent();
             }
             catch (Exception ex)
             {
-                return;
+                throw;
             }
         }
 
