@@ -20,6 +20,6 @@ public class ElementsProviderOfType : IValueProvider<Document, List<Element>>
     }
     public List<Element>? Provide(Document doc)
     {
-        return CollectorUtils.GetElementsOfCategoryClass(doc, _type);
+        return CollectorUtils.GetElementsOfClass(doc, _type);
     }
 }

@@ -10,7 +10,7 @@ public static class CollectorUtils
     /// <summary>
     /// Every element of the given class in the document.
     /// </summary>
-    public static List<Element> GetElementsOfCategoryClass(Document doc, Type type)
+    public static List<Element> GetElementsOfClass(Document doc, Type type)
     {
         return new FilteredElementCollector(doc).OfClass(type).ToElements().ToList();
     }

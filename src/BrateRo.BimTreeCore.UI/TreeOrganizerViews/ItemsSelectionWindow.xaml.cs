@@ -41,11 +41,11 @@ public partial class ItemsSelectionWindow : Window
 		}
 	}
 
-	public void CloseView(bool b)
+	public void CloseView(bool dialogResult)
 	{
 		// Throws unless shown via ShowDialog; setting it also starts closing, which passes through
 		// ViewClosing.
-		DialogResult = b;
+		DialogResult = dialogResult;
 		((ViewModelBase)DataContext).Close -= CloseView;
 		Close();
 	}

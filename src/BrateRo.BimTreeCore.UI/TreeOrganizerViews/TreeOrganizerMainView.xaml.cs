@@ -43,9 +43,9 @@ public partial class TreeOrganizerMainView
 		}
 	}
 
-	public void CloseView(bool b)
+	public void CloseView(bool dialogResult)
 	{
-		DialogResult = b;
+		DialogResult = dialogResult;
 		((ViewModelBase)DataContext).Close -= CloseView;
 		Close();
 	}

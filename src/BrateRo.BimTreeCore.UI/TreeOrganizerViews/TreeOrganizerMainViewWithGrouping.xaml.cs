@@ -41,11 +41,11 @@ public partial class TreeOrganizerMainViewWithGrouping : Window
 		}
 	}
 
-	public void CloseView(bool b)
+	public void CloseView(bool dialogResult)
 	{
 		// Valid only for a window opened with ShowDialog; assigning it closes the window, so the
 		// CanClose check still applies.
-		DialogResult = b;
+		DialogResult = dialogResult;
 		((ViewModelBase)DataContext).Close -= CloseView;
 		Close();
 	}

@@ -17,14 +17,13 @@ namespace BrateRo.CommonControls.HelperClasses
             var content = client.DownloadData(url);
 
             // Bytes are decoded as UTF-8 whatever charset the server reports.
-            var myString = Encoding.UTF8.GetString(content);
+            var json = Encoding.UTF8.GetString(content);
 
             // Only parsing is guarded; download errors from DownloadData still propagate to the
             // caller.
             try
             {
-                var mydata = JsonConvert.DeserializeObject<T>(myString);
-                return mydata;
+                return JsonConvert.DeserializeObject<T>(json);
             }
             catch (Exception)
             {
@@ -35,22 +34,19 @@ namespace BrateRo.CommonControls.HelperClasses
         public static List<T> DeserializeJsonFromPathList(string path)
         {
             // Unguarded: a missing file or invalid JSON throws, unlike DeserializeJson.
-            var mydata = JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(path));
-            return mydata;
+            return JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(path));
         }
 
         public static T DeserializeJsonFromPath(string path)
         {
-            var mydata = JsonConvert.DeserializeObject<T>(File.ReadAllText(path));
-            return mydata;
+            return JsonConvert.DeserializeObject<T>(File.ReadAllText(path));
         }
 
         public static T DeserializeJson(string json)
         {
             try
             {
-                var mydata = JsonConvert.DeserializeObject<T>(json);
-                return mydata;
+                return JsonConvert.DeserializeObject<T>(json);
             }
             catch
             {
@@ -59,12 +55,11 @@ namespace BrateRo.CommonControls.HelperClasses
             }
         }
 
-        public static string Serialize(object json)
+        public static string Serialize(object value)
         {
             try
             {
-                var mydata = JsonConvert.SerializeObject(json);
-                return mydata;
+                return JsonConvert.SerializeObject(value);
             }
             catch
             {

@@ -41,11 +41,11 @@ public class InsertedElementData
     {
         if (Items != null)
         {
-            foreach (var IED in Items)
+            foreach (var item in Items)
             {
-                if (IED.InsertedElement.UniqueId == Inserted.UniqueId)
+                if (item.InsertedElement.UniqueId == Inserted.UniqueId)
                 {
-                    Items.Remove(IED);
+                    Items.Remove(item);
                     // Returning right after Remove is required, because continuing the foreach
                     // over the changed list would throw. Only the first matching pair is removed.
                     return;

@@ -114,7 +114,7 @@ namespace BrateRo.SmartBrowser.Applications
         {
             try
             {
-                string asemblyId = "{04FE48DD-FD7D-4E82-AB9F-261524EE041C}";
+                string assemblyId = "{04FE48DD-FD7D-4E82-AB9F-261524EE041C}";
                 string measurementId = "<GA4_MEASUREMENT_ID>";
                 string secretValue = "<GA4_API_SECRET>";
                 string revitVersion = application.ControlledApplication.VersionNumber;
@@ -122,7 +122,7 @@ namespace BrateRo.SmartBrowser.Applications
                 string appReleaseVersion = BrateRo.SmartBrowser.Common.CurrentPackage.Package.VersionMinor.ToString();
 
                 // Configuir datos para Google Analytics y envio de .
-                Ga4Helper.InitializeGA4Tracking(asemblyId, measurementId, secretValue, revitVersion, appVersion, appReleaseVersion);
+                Ga4Helper.InitializeGA4Tracking(assemblyId, measurementId, secretValue, revitVersion, appVersion, appReleaseVersion);
             }
             catch { }
         }

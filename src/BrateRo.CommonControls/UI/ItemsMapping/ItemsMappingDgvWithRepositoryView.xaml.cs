@@ -14,20 +14,20 @@ namespace BrateRo.CommonControls.UI.ItemsMapping
     /// </summary>
     public partial class ItemsMappingDgvWithRepositoryView : Window
     {
-        private bool _setlocationByMouse;
-        public ItemsMappingDgvWithRepositoryView(bool setlocationByMouse)
+        private bool _setLocationByMouse;
+        public ItemsMappingDgvWithRepositoryView(bool setLocationByMouse)
         {
             Preloader.Load();
             InitializeComponent();
-            _setlocationByMouse = setlocationByMouse;
+            _setLocationByMouse = setLocationByMouse;
 
-            this.Loaded += OptionsMainView_Loaded;
-            this.Closed += OptionsMainView_Closed;
+            this.Loaded += ItemsMappingDgvWithRepositoryView_Loaded;
+            this.Closed += ItemsMappingDgvWithRepositoryView_Closed;
         }
 
-        private void OptionsMainView_Loaded(object sender, RoutedEventArgs e)
+        private void ItemsMappingDgvWithRepositoryView_Loaded(object sender, RoutedEventArgs e)
         {
-            if (_setlocationByMouse)
+            if (_setLocationByMouse)
             {
                 WindowStateSettingsHelper.SetFormLocationByMouse(this);
             }
@@ -38,19 +38,19 @@ namespace BrateRo.CommonControls.UI.ItemsMapping
             }
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
             try
             {
                 // Throws InvalidOperationException unless the window was opened with ShowDialog.
-                DialogResult = b;
+                DialogResult = dialogResult;
                 if (this.DataContext is ViewModelBase viewModelBase)
                 {
                     viewModelBase.Close -= CloseView;
                 }
                 // Detached before Close so the handler does not repeat the unsubscribe done just
                 // above.
-                this.Closed -= OptionsMainView_Closed;
+                this.Closed -= ItemsMappingDgvWithRepositoryView_Closed;
                 this.Close();
             }
             catch
@@ -63,7 +63,7 @@ namespace BrateRo.CommonControls.UI.ItemsMapping
         /// Covers closes not made through CloseView, such as the title bar, so the view model drops
         /// its handler that points at this window.
         /// </summary>
-        private void OptionsMainView_Closed(object sender, EventArgs e)
+        private void ItemsMappingDgvWithRepositoryView_Closed(object sender, EventArgs e)
         {
             if (this.DataContext is ViewModelBase viewModelBase)
             {

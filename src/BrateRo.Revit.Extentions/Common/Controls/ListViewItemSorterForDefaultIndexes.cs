@@ -8,6 +8,6 @@ namespace BrateRo.Revit.Extentions.Common.Controls
     /// <summary>
     /// Ascending by default position; a null entry throws NullReferenceException.
     /// </summary>
-    public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2) { return index1.defaultIndex.CompareTo(index2.defaultIndex); }
+    public int Compare(ListViewFieldsOrderListClass x, ListViewFieldsOrderListClass y) { return x.defaultIndex.CompareTo(y.defaultIndex); }
   }
 }

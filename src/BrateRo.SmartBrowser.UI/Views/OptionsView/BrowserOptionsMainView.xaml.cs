@@ -24,9 +24,9 @@ public partial class BrowserOptionsMainView : Window
     /// DialogResult can be set only when the window was shown with ShowDialog, otherwise WPF
     /// throws.
     /// </summary>
-    private void CloseView(bool b)
+    private void CloseView(bool dialogResult)
     {
-        DialogResult = b;
+        DialogResult = dialogResult;
         if (DataContext is Wpf.Extensions.Base.ViewModelBase vm) vm.Close -= CloseView;
         // Detached first so that closing here does not run the Closed cleanup a second time.
         Closed -= OptionsMainView_Closed;

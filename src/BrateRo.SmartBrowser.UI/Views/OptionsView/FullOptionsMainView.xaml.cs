@@ -32,9 +32,9 @@ public partial class FullOptionsMainView
         Loaded -= OptionsMainView_Loaded;
     }
 
-    private void CloseView(bool b)
+    private void CloseView(bool dialogResult)
     {
-        DialogResult = b;
+        DialogResult = dialogResult;
         if (DataContext is Wpf.Extensions.Base.ViewModelBase vm) vm.Close -= CloseView;
         Closed -= OptionsMainView_Closed;
         Close();

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using BrateRo.SmartBrowser.UI.ViewModels.OptionsViewModel;
 using BrateRo.SmartBrowser.Models.BrowserSettings;
-using BrateRo.SmartBrowser.UI.ViewModels.OptionsViewModel;
 
 namespace BrateRo.SmartBrowser.UI.Views.OptionsView
 {
@@ -27,15 +26,15 @@ namespace BrateRo.SmartBrowser.UI.Views.OptionsView
 
             // A library node enables the option and information buttons and shows only the remove
             // action that fits its storage type.
-            if (e.NewValue is LibraryLocation libraryLoaction)
+            if (e.NewValue is LibraryLocation libraryLocation)
             {
-                viewModel.SetActiveLibraryLocation(libraryLoaction);
+                viewModel.SetActiveLibraryLocation(libraryLocation);
                 viewModel.OptionsMainVm.EnableOptionButton = viewModel.OptionsMainVm.CanManageLibrary();
                 viewModel.OptionsMainVm.EnableInformationButton = true;
                 viewModel.OptionsMainVm.IfNullEnableOptionButton = true;
                 // Hidden rather than Collapsed keeps the layout slot, so both remove buttons share
                 // a fixed arrangement.
-                if (libraryLoaction.StorageType == LibraryStorageType.Cloud)
+                if (libraryLocation.StorageType == LibraryStorageType.Cloud)
                 {
                     viewModel.OptionsMainVm.RemoveLocalFromListVisibility= Visibility.Hidden;
                     viewModel.OptionsMainVm.RemoveShareCloudVisibility = Visibility.Visible;
@@ -48,7 +47,7 @@ namespace BrateRo.SmartBrowser.UI.Views.OptionsView
                 }
                 
             }
-            else if (e.NewValue is StorageLoacationViewModel storageLoacation)
+            else if (e.NewValue is StorageLocationViewModel)
             {
                 viewModel.OptionsMainVm.EnableOptionButton = false;
                 viewModel.OptionsMainVm.IfNullEnableOptionButton = false;

@@ -34,11 +34,11 @@ namespace BrateRo.SmartBrowser.UI.Views.OptionsView
             this.Loaded -= OptionsMainView_Loaded; // Unsubscribe after execution
         }
 
-        private void CloseView(bool b)
+        private void CloseView(bool dialogResult)
         {
             // Setting DialogResult throws unless the window was shown with ShowDialog, so this
             // window must be opened modally.
-            DialogResult = b;
+            DialogResult = dialogResult;
             if (DataContext is BrateRo.Wpf.Extensions.Base.ViewModelBase viewModel)
             {
                 viewModel.Close -= CloseView;

@@ -29,12 +29,12 @@ namespace BrateRo.SmartBrowser.Menu.ExternalEventHandlers
                 // Only a RibbonButton is updated, with the same image used for both small and
                 // large sizes. A null item or any other ribbon item is left as it is. An exception
                 // stops the remaining setters and is discarded.
-                if(_ribbonItem != null && _ribbonItem is RibbonButton)
+                if (_ribbonItem is RibbonButton ribbonButton)
                 {
-                    ((_ribbonItem as RibbonButton)).Image = _imageSource;
-                    ((_ribbonItem as RibbonButton)).LargeImage = _imageSource;
-                    (_ribbonItem as RibbonButton).ItemText = _itemText;
-                    (_ribbonItem as RibbonButton).ToolTip = _toolTip;
+                    ribbonButton.Image = _imageSource;
+                    ribbonButton.LargeImage = _imageSource;
+                    ribbonButton.ItemText = _itemText;
+                    ribbonButton.ToolTip = _toolTip;
                 }
             }
             catch { }

@@ -9,21 +9,21 @@ namespace BrateRo.SmartBrowser.BusinessLogic.FamiliesRenumbering.SortMarkConfigu
 
 public partial class SortMarkMainView : Window
 {
-    private bool _setlocationByMouse;
+    private bool _setLocationByMouse;
 
-    public SortMarkMainView(bool setlocationByMouse)
+    public SortMarkMainView(bool setLocationByMouse)
     {
         Preloader.Load();
-        _setlocationByMouse = setlocationByMouse;
+        _setLocationByMouse = setLocationByMouse;
         InitializeComponent();
-        Loaded += OptionsMainView_Loaded;
-        Closed += OptionsMainView_Closed;
+        Loaded += SortMarkMainView_Loaded;
+        Closed += SortMarkMainView_Closed;
     }
 
-    private void OptionsMainView_Loaded(object sender, RoutedEventArgs e)
+    private void SortMarkMainView_Loaded(object sender, RoutedEventArgs e)
     {
         // The view model's ViewLoaded runs only after any placement at the mouse.
-        if (_setlocationByMouse)
+        if (_setLocationByMouse)
         {
             WindowStateSettingsHelper.SetFormLocationByMouse(this);
         }
@@ -31,11 +31,11 @@ public partial class SortMarkMainView : Window
         (DataContext as ViewModelBase)?.ViewLoaded();
     }
 
-    public void CloseView(bool b)
+    public void CloseView(bool dialogResult)
     {
         // Setting DialogResult works only on a window shown with ShowDialog, and it starts closing
         // the window.
-        DialogResult = b;
+        DialogResult = dialogResult;
         if (DataContext is ViewModelBase viewModelBase)
         {
             viewModelBase.Close -= CloseView;
@@ -43,11 +43,11 @@ public partial class SortMarkMainView : Window
 
         // This handler is detached first so that closing here does not run the same unsubscribe a
         // second time.
-        Closed -= OptionsMainView_Closed;
+        Closed -= SortMarkMainView_Closed;
         Close();
     }
 
-    private void OptionsMainView_Closed(object sender, EventArgs e)
+    private void SortMarkMainView_Closed(object sender, EventArgs e)
     {
         if (DataContext is ViewModelBase viewModelBase)
         {

@@ -5,6 +5,6 @@ namespace BrateRo.SmartBrowser.UI.ViewModels.OptionsViewModel;
 /// <summary>
 /// A storage location node of the library tree, above its libraries.
 /// </summary>
-public class StorageLoacationViewModel : ViewModelBase
+public class StorageLocationViewModel : ViewModelBase
 {
 }

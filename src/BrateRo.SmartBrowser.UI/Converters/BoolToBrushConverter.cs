@@ -8,7 +8,7 @@ namespace BrateRo.SmartBrowser.UI.Converters;
 /// <summary>
 /// Picks one brush of a pair by a flag: TrueBrush when it is set, FalseBrush otherwise.
 /// </summary>
-public class CloudLibraryThemePairRepository : IValueConverter
+public class BoolToBrushConverter : IValueConverter
 {
     public Brush TrueBrush { get; set; } = Brushes.SteelBlue;
 
